@@ -14,6 +14,25 @@ namespace Evlavo
     /// </summary>
     public partial class roulette : Window
     {
+        // The stake on each of the 159 spots, and the one spot whose stake box is open.
+        int[] betval = new int[159];
+        bool[] flagBetInput = new bool[159];
+        bool flagTextBetInput = false;
+        // The round is open for bets.
+        bool flag_bet = true;
+        bool flagBetOk = false;
+        bool flagtake = false;
+        bool flagwheelrotation = false;
+        // Seconds before the wheel turns; bets close at 10.
+        int WheelTime = 30;
+        // The player's balance.
+        int val_score = 1000;
+        int Min_balance = 0;
+
+        public roulette()
+        {
+            InitializeComponent();
+        }
 
         /// <summary>
         /// Right-click handler for the betting spots. Every spot is a rectangle in parentCanvas
@@ -1937,8 +1956,8 @@ namespace Evlavo
                 return;
             }
 
-            // Spot 157 is the fifth spot in the lowest row. Spot 158 is tested last, after the
-            // cancelling tests.
+            // Spot 157 is the fifth spot in the lowest row. Spot 158's opening test comes last,
+            // after the cancelling tests.
             if (Point1.X >= 681 && Point1.X <= 712 && Point1.Y >= 670 && Point1.Y <= 688 && betval[157] == 0)
             {
                 myStackMenu.Visibility = Visibility.Visible;
@@ -3060,6 +3079,13 @@ namespace Evlavo
                 return;
             }
 
+            // Spot 158 is the rightmost spot of the Y 670 row.
+            if (Point1.X >= 818 && Point1.X <= 849 && Point1.Y >= 670 && Point1.Y <= 688 && betval[158] != 0)
+            {
+                FunctionCancelBet(158);
+                return;
+            }
+
             // Spot 158 is the rightmost rectangle in the Y 670 row and carries the highest index.
             // No other rectangle covers any part of X 818..849 at that height. Testing it after
             // all cancelling tests therefore does not change which clicks reach it: only an empty
@@ -3068,12 +3094,38 @@ namespace Evlavo
             {
                 myStackMenu.Visibility = Visibility.Visible;
                 txtinputbet.Visibility = Visibility.Visible;
-                myStackMenu.Margin = new Thickness(808, 670, 0, 0);
+                myStackMenu.Margin = new Thickness(818, 670, 0, 0);
                 flagTextBetInput = true;
                 flagBetInput[158] = true;
                 txtinputbet.Focus();
                 return;
             }
+        }
+
+        // Gives the stake on a spot back to the balance and empties the spot.
+        private void FunctionCancelBet(int index)
+        {
+            val_score += betval[index];
+            betval[index] = 0;
+        }
+
+        // Enter places the typed stake on the spot whose box is open, then closes the box.
+        // Text that is no whole number from 1 to the balance stakes nothing, so Enter on an
+        // empty box backs out.
+        private void txtinputbet_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.Key != Key.Enter) { return; }
+            int index = System.Array.IndexOf(flagBetInput, true);
+            int val_bet;
+            if (int.TryParse(txtinputbet.Text, out val_bet) && val_bet > 0 && val_bet <= val_score)
+            {
+                betval[index] = val_bet;
+                val_score -= val_bet;
+            }
+            flagBetInput[index] = false;
+            flagTextBetInput = false;
+            txtinputbet.Text = "";
+            myStackMenu.Visibility = Visibility.Hidden;
         }
     }
 }
